@@ -123,9 +123,7 @@ namespace OutlookProfileTool.I18N
         /// <returns>The result of convert result.</returns>
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            var current = value as string;
-
-            return Get(parameter as string, current);
+            return Get(parameter as string, value as string);
         }
 
         /// <summary>
